@@ -61,17 +61,11 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             {
                 IKNumericTextBox box = Find<IKNumericTextBox>(form, "ikTextBox1");
                 MethodInfo onKeyPress = typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
-                foreach (char key in "a ,")
+                foreach (char key in "a ,7.-\b")
                 {
                     KeyPressEventArgs press = new KeyPressEventArgs(key);
                     onKeyPress.Invoke(box, new object[] { press });
-                    Assert.True(press.Handled);
-                }
-                foreach (char key in "7.-\b")
-                {
-                    KeyPressEventArgs press = new KeyPressEventArgs(key);
-                    onKeyPress.Invoke(box, new object[] { press });
-                    Assert.False(press.Handled);
+                    Assert.Equal("a ,".IndexOf(key) >= 0, press.Handled);
                 }
             }
         }
