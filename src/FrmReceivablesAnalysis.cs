@@ -1,8 +1,6 @@
 #region Using directives...
 using System;
-using System.Windows;
 using System.Windows.Forms;
-using System.Runtime.Remoting ;
 
 using Infoking.Common.Windows.Control;
 #endregion
