@@ -31,7 +31,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.components = new System.ComponentModel.Container();
             this.ikPanel1 = new Infoking.Common.Windows.Control.IKPanel();
             this.ikGroupBox2 = new Infoking.Common.Windows.Control.IKGroupBox();
-            this.ikTextBox1 = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
+            this.txtBookBalance1 = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.ikLabel7 = new Infoking.Common.Windows.Control.IKLabel();
             this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
             this.ikLabel3 = new Infoking.Common.Windows.Control.IKLabel();
@@ -49,7 +49,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtCoNo = new Infoking.Common.Windows.Control.IKTextBox();
             this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
             this.tbSaleInvoiceNo1 = new Infoking.BizPeri.Windows.Control.IKTextButton();
-            this.ikTextBox2 = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
+            this.txtBookBalance2 = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.ikGradualLabel1 = new Infoking.BizPeri.Windows.Control.IKGradualLabel(this.components);
             this.btnExit = new Infoking.Common.Windows.Control.IKButton();
             this.btnPrint = new Infoking.Common.Windows.Control.IKButton();
@@ -75,7 +75,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // ikGroupBox2
             // 
             this.ikGroupBox2.BackColor = System.Drawing.Color.AliceBlue;
-            this.ikGroupBox2.Controls.Add(this.ikTextBox1);
+            this.ikGroupBox2.Controls.Add(this.txtBookBalance1);
             this.ikGroupBox2.Controls.Add(this.ikLabel7);
             this.ikGroupBox2.Controls.Add(this.ikLabel6);
             this.ikGroupBox2.Controls.Add(this.ikLabel3);
@@ -93,7 +93,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGroupBox2.Controls.Add(this.txtCoNo);
             this.ikGroupBox2.Controls.Add(this.ikLabel1);
             this.ikGroupBox2.Controls.Add(this.tbSaleInvoiceNo1);
-            this.ikGroupBox2.Controls.Add(this.ikTextBox2);
+            this.ikGroupBox2.Controls.Add(this.txtBookBalance2);
             this.ikGroupBox2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ikGroupBox2.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.ikGroupBox2.Location = new System.Drawing.Point(0, 28);
@@ -103,17 +103,17 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikGroupBox2.TabStop = false;
             this.ikGroupBox2.Text = "条 件";
             // 
-            // ikTextBox1
+            // txtBookBalance1
             // 
-            this.ikTextBox1.DecimalRound = false;
-            this.ikTextBox1.Location = new System.Drawing.Point(116, 96);
-            this.ikTextBox1.Name = "ikTextBox1";
-            this.ikTextBox1.NumberDecimalDigits = 2;
-            this.ikTextBox1.NumberGroupSeparator = false;
-            this.ikTextBox1.Size = new System.Drawing.Size(100, 25);
-            this.ikTextBox1.TabIndex = 19;
-            this.ikTextBox1.Text = "0.00";
-            this.ikTextBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBookBalance1.DecimalRound = false;
+            this.txtBookBalance1.Location = new System.Drawing.Point(116, 96);
+            this.txtBookBalance1.Name = "txtBookBalance1";
+            this.txtBookBalance1.NumberDecimalDigits = 2;
+            this.txtBookBalance1.NumberGroupSeparator = false;
+            this.txtBookBalance1.Size = new System.Drawing.Size(100, 25);
+            this.txtBookBalance1.TabIndex = 19;
+            this.txtBookBalance1.Text = "0.00";
+            this.txtBookBalance1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // ikLabel7
             // 
@@ -277,17 +277,17 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.tbSaleInvoiceNo1.Size = new System.Drawing.Size(152, 23);
             this.tbSaleInvoiceNo1.TabIndex = 12;
             // 
-            // ikTextBox2
+            // txtBookBalance2
             // 
-            this.ikTextBox2.DecimalRound = false;
-            this.ikTextBox2.Location = new System.Drawing.Point(352, 96);
-            this.ikTextBox2.Name = "ikTextBox2";
-            this.ikTextBox2.NumberDecimalDigits = 2;
-            this.ikTextBox2.NumberGroupSeparator = false;
-            this.ikTextBox2.Size = new System.Drawing.Size(100, 25);
-            this.ikTextBox2.TabIndex = 19;
-            this.ikTextBox2.Text = "0.00";
-            this.ikTextBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBookBalance2.DecimalRound = false;
+            this.txtBookBalance2.Location = new System.Drawing.Point(352, 96);
+            this.txtBookBalance2.Name = "txtBookBalance2";
+            this.txtBookBalance2.NumberDecimalDigits = 2;
+            this.txtBookBalance2.NumberGroupSeparator = false;
+            this.txtBookBalance2.Size = new System.Drawing.Size(100, 25);
+            this.txtBookBalance2.TabIndex = 19;
+            this.txtBookBalance2.Text = "0.00";
+            this.txtBookBalance2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // ikGradualLabel1
             // 
@@ -386,7 +386,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 
         private Infoking.Common.Windows.Control.IKPanel ikPanel1;
         private Infoking.Common.Windows.Control.IKGroupBox ikGroupBox2;
-        private Infoking.BizPeri.Windows.Control.IKNumericTextBox ikTextBox1;
+        private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtBookBalance1;
         private Infoking.Common.Windows.Control.IKLabel ikLabel7;
         private Infoking.Common.Windows.Control.IKLabel ikLabel6;
         private Infoking.Common.Windows.Control.IKLabel ikLabel3;
@@ -404,7 +404,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private Infoking.Common.Windows.Control.IKTextBox txtCoNo;
         private Infoking.Common.Windows.Control.IKLabel ikLabel1;
         private Infoking.BizPeri.Windows.Control.IKTextButton tbSaleInvoiceNo1;
-        private Infoking.BizPeri.Windows.Control.IKNumericTextBox ikTextBox2;
+        private Infoking.BizPeri.Windows.Control.IKNumericTextBox txtBookBalance2;
         private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
         private Infoking.Common.Windows.Control.IKButton btnExit;
         private Infoking.Common.Windows.Control.IKButton btnPrint;

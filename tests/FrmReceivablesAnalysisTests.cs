@@ -34,7 +34,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
             using (FrmReceivablesAnalysis form = new FrmReceivablesAnalysis())
             {
                 form.Show();
-                IKNumericTextBox box = Find<IKNumericTextBox>(form, "ikTextBox1");
+                IKNumericTextBox box = Find<IKNumericTextBox>(form, "txtBookBalance1");
                 string[,] cases =
                 {
                     { "1234.567", "False", "False", "1234.56" },
@@ -59,7 +59,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         {
             using (FrmReceivablesAnalysis form = new FrmReceivablesAnalysis())
             {
-                IKNumericTextBox box = Find<IKNumericTextBox>(form, "ikTextBox1");
+                IKNumericTextBox box = Find<IKNumericTextBox>(form, "txtBookBalance1");
                 MethodInfo onKeyPress = typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
                 foreach (char key in "a ,7.-\b")
                 {
